@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace RunTimeThemeChange {
+    public partial class App : Application {
+    }
+}
